@@ -1,0 +1,5 @@
+namespace EvreVex.Vcp.Sms.MongoDB;
+
+public interface ISmsMongoDbContext
+{
+}

@@ -1,0 +1,7 @@
+using Verto.Vcp.Modularity;
+
+namespace EvreVex.Vcp.Sms;
+
+public class SmsDomainModule : VcpModule
+{
+}
